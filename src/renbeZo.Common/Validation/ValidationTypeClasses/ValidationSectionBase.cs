@@ -1,0 +1,114 @@
+using System;
+
+namespace renbeZo.Common.Validation.ValidationTypeClasses
+{
+    /// <summary>
+    /// Základ validačných sekcií formulára: hodnoty polí sekcie
+    /// </summary>
+    public abstract class ValidationSectionBase
+    {
+        protected String _lblNazov;
+        protected String _typZiadatela;
+        protected String _typZiadatelaItemName;
+        protected String _chbVymenaKaroserie;
+        protected String _chbVymenaMotora;
+        protected String _chbVymenaRamu;
+        protected String _chbZmenaObsVozidla;
+        protected String _lblPredmetZiadosti;
+        protected String _TelephoneType_FO;
+        protected String _TelephoneType_FOItemName;
+        protected String _FormattedNumber_FO;
+        protected String _Email_FO;
+        protected String _Web_FO;
+        protected String _GivenNameFO;
+        protected String _AffixPM_FO;
+        protected String _AffixPM_FOItemName;
+        protected String _FamilyName_FO;
+        protected String _AffixZM_FO;
+        protected String _AffixZM_FOItemName;
+        protected String _DateOfBirth_FO;
+        protected String _PlaceOfBirth_FO;
+        protected String _PlaceOfBirth_FONonCodeList;
+        protected String _PlaceOfBirth_FOItemName;
+        protected String _lbl_CisloFO;
+        protected String _PropertyRegistrationNumber_FO;
+        protected String _lbl_lomka_FO;
+        protected String _BuildingNumber_FO;
+        protected String _Country_FO;
+        protected String _StreetName_FO;
+        protected String _PostalCode_FO;
+        protected String _Country_FOItemName;
+        protected String _OkresFO;
+        protected String _OkresFONonCodeList;
+        protected String _OkresFOItemName;
+        protected String _Municipality_FO;
+        protected String _Municipality_FONonCodeList;
+        protected String _Municipality_FOItemName;
+        protected String _KrajFO;
+        protected String _KrajFONonCodeList;
+        protected String _KrajFOItemName;
+        protected String _lblZiadost;
+        protected String _chbOEVII;
+        protected String _chbTOV;
+        protected String _CorporateBodyFullName;
+        protected String _ICO;
+        protected String _TelephoneType_PO;
+        protected String _TelephoneType_POItemName;
+        protected String _FormattedNumber_PO;
+        protected String _Email_PO;
+        protected String _Web_PO;
+        protected String _GivenNameStat;
+        protected String _AffixPM_Stat;
+        protected String _AffixPM_StatItemName;
+        protected String _FamilyName_Stat;
+        protected String _AffixZM_Stat;
+        protected String _AffixZM_StatItemName;
+        protected String _lbl_CisloPO;
+        protected String _PropertyRegistrationNumber_PO;
+        protected String _lbl_lomka_PO;
+        protected String _BuildingNumber_PO;
+        protected String _Country_PO;
+        protected String _StreetName_PO;
+        protected String _PostalCode_PO;
+        protected String _Country_POItemName;
+        protected String _OkresPO;
+        protected String _OkresPONonCodeList;
+        protected String _OkresPOItemName;
+        protected String _Municipality_PO;
+        protected String _Municipality_PONonCodeList;
+        protected String _Municipality_POItemName;
+        protected String _KrajPO;
+        protected String _KrajPONonCodeList;
+        protected String _KrajPOItemName;
+        protected String _lbl_CisloPO2;
+        protected String _PropertyRegistrationNumber_PO2;
+        protected String _lbl_lomka_PO2;
+        protected String _BuildingNumber_PO2;
+        protected String _Country_PO2;
+        protected String _StreetName_PO2;
+        protected String _PostalCode_PO2;
+        protected String _Country_PO2ItemName;
+        protected String _Okres2PO;
+        protected String _Okres2PONonCodeList;
+        protected String _Okres2POItemName;
+        protected String _Municipality_PO2;
+        protected String _Municipality_PO2NonCodeList;
+        protected String _Municipality_PO2ItemName;
+        protected String _Kraj2PO;
+        protected String _Kraj2PONonCodeList;
+        protected String _Kraj2POItemName;
+        protected String _ZnackaVozisla;
+        protected String _TypVozidla;
+        protected String _DruhVozidla;
+        protected String _DruhVozidlaItemName;
+        protected String _ZnackaVozislaNonCodeList;
+        protected String _ZnackaVozislaItemName;
+        protected String _ObchNazovVozidla;
+        protected String _ObchMenoVyrobcuVozidla;
+        protected String _KategoriaVozidla;
+        protected String _KategoriaVozidlaItemName;
+        protected String _ObchMenoVyrobcuVozidlaNonCodeList;
+        protected String _ObchMenoVyrobcuVozidlaItemName;
+        protected String _EvidencneCislo;
+    }
+}
