@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 
 // Žiadosť fyzickej osoby (FO) o zápis zmeny údajov vozidla
-var formular = new ZAPIS_ZMENY_UDAJOV_O_OEII_TOV
+var formular = new ZAPIS_ZMENY_UDAJOV_O_OEVII_TOV
 {
     secNazov = new List<secNazov> { new secNazov { lblNazov = "Zápis zmeny údajov o OEVII/TOV" } },
     secZiadatelFOPO = new List<secZiadatelFOPO> { new secZiadatelFOPO { typZiadatela = "1", typZiadatelaItemName = "Fyzická osoba" } },

@@ -12,7 +12,7 @@ namespace renbeZo.ValidationTypes.FormVersion.Tests
         [Fact]
         public void ZiadostFyzickejOsobyVratiKazduHodnotuSvojejSekcie()
         {
-            var formular = new ZAPIS_ZMENY_UDAJOV_O_OEII_TOV
+            var formular = new ZAPIS_ZMENY_UDAJOV_O_OEVII_TOV
             {
                 secNazov = new List<secNazov> { new secNazov { lblNazov = "Zápis zmeny údajov" } },
                 secZiadatelFOPO = new List<secZiadatelFOPO> { new secZiadatelFOPO { typZiadatela = "1", typZiadatelaItemName = "Fyzická osoba" } },
@@ -103,7 +103,7 @@ namespace renbeZo.ValidationTypes.FormVersion.Tests
         [Fact]
         public void ZiadostPravnickejOsobyVratiStatutarovAObeAdresy()
         {
-            var formular = new ZAPIS_ZMENY_UDAJOV_O_OEII_TOV
+            var formular = new ZAPIS_ZMENY_UDAJOV_O_OEVII_TOV
             {
                 secZiadatelFOPO = new List<secZiadatelFOPO> { new secZiadatelFOPO { typZiadatela = "2", typZiadatelaItemName = "Právnická osoba" } },
                 secPO = new List<secPO>

@@ -764,7 +764,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v190
     /// <summary>
     /// Hlavná validačná trieda
     /// </summary>
-    public class ZAPIS_ZMENY_UDAJOV_O_OEII_TOV : ValidationSectionBase
+    public class ZAPIS_ZMENY_UDAJOV_O_OEVII_TOV : ValidationSectionBase
     {
         public List<secNazov> secNazov { get; set; }
         public List<secZiadatelFOPO> secZiadatelFOPO { get; set; }
